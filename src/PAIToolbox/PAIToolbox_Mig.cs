@@ -1,0 +1,1103 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace Pass.AddIn.Core
+{
+	public class CPAINotifyOpenExtFiles : CPAIWrapperBase
+	{
+		public unsafe CPAINotifyOpenExtFiles()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Wrapped = (void*)PAICommon.@new(520U);
+				this.m_Encapsulates = true;
+				this.m_Attached = true;
+				this.Message = string.Empty;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe string Message
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return null;
+				}
+				return new string((char*)((void*)((byte*)this.m_Wrapped + 8L)));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				PAICommon.el(value, (char*)((void*)((byte*)this.m_Wrapped + 8L)), 256);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe bool ReadOnly
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this.Attached && *(int*)this.m_Wrapped != 0;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)this.m_Wrapped = (value ? 1 : 0);
+			}
+		}
+
+		public unsafe bool CheckedOut
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				if (!this.Attached)
+				{
+					throw new Exception("Not attached.");
+				}
+				return *(int*)((byte*)this.m_Wrapped + 4L) != 0;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (!this.Attached)
+				{
+					throw new Exception("Not attached.");
+				}
+				*(int*)((byte*)this.m_Wrapped + 4L) = (value ? 1 : 0);
+			}
+		}
+	}
+
+	public class CPAINotifyStoreExtFiles : CPAIWrapperBase
+	{
+		public unsafe CPAINotifyStoreExtFiles()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Wrapped = (void*)PAICommon.@new(512U);
+				this.m_Encapsulates = true;
+				this.m_Attached = true;
+				this.Message = string.Empty;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe string Message
+		{
+			get
+			{
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				PAICommon.el(value, (char*)this.m_Wrapped, 256);
+				GC.KeepAlive(this);
+			}
+		}
+	}
+
+	public partial class CPAIApplicationTools : CPAIWrapperBase
+	{
+		public string GetEditionString()
+		{
+			return this.GetEditionString(EditionStringTypes.Default);
+		}
+
+		public uint SendTerminology(CPAIAddIn addin, int cookie, int from, int len, string source, string trans)
+		{
+			return this.SendTerminology(addin, cookie, from, len, source, trans, null, null);
+		}
+
+		public uint SendTranslation(CPAIAddIn addin, int cookie, string trnstr, string srcstr, int match, string origin)
+		{
+			return this.SendTranslation(addin, cookie, trnstr, srcstr, match, origin, (Dictionary<string, string>)null);
+		}
+
+		public uint SendTranslation(CPAIAddIn addin, int cookie, string trnstr)
+		{
+			return this.SendTranslation(addin, cookie, trnstr, null, 100, null);
+		}
+
+		public uint SendConcordance(CPAIAddIn addin, int cookie, string srcstr, int from, int len, string trnstr, int match, string origin)
+		{
+			return this.SendConcordance(addin, cookie, srcstr, from, len, trnstr, match, origin, (Dictionary<string, string>)null);
+		}
+
+		public uint SendConcordance(CPAIAddIn addin, int cookie, string srcstr, int from, int len, string trnstr)
+		{
+			return this.SendConcordance(addin, cookie, srcstr, from, len, trnstr, 100, null);
+		}
+	}
+
+	public class CPAIExportOptions : CPAIWrapperBase
+	{
+	}
+
+	public partial class CPAIImport : CPAIWrapperBase
+	{
+		public int Translate(int number, int extnumber, int flags, string text)
+		{
+			return this.Translate(number, extnumber, flags, text, 0);
+		}
+	}
+
+	public class CPAICustomParserData : CPAIWrapperBase
+	{
+		public unsafe CPAICustomParserData()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Wrapped = (void*)PAICommon.@new(1028U);
+				this.m_Encapsulates = true;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe string FileExt
+		{
+			get
+			{
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				PAICommon.ec((char*)this.m_Wrapped, value, 256);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe string FileDesc
+		{
+			get
+			{
+				return new string((char*)((byte*)this.m_Wrapped + 512L));
+			}
+			set
+			{
+				PAICommon.ec((char*)((byte*)this.m_Wrapped + 512L), value, 256);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe int Flags
+		{
+			get
+			{
+				return *(int*)((byte*)this.m_Wrapped + 1024L);
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 1024L) = value;
+			}
+		}
+	}
+
+	public partial class CPAICustomFile : CPAIWrapperBase
+	{
+		public unsafe CPAIResource HandleResource(int restype, int resname, int langid, int flags)
+		{
+			return this.HandleResource(new string((char*)(ushort)restype), new string((char*)(ushort)resname), langid, flags);
+		}
+
+		public CPAIResData CreateResDataFromFile(string filepath)
+		{
+			CPAIResData cpairesData = this.CreateResData(null, 0, true);
+			if (cpairesData != null)
+			{
+				cpairesData.ReadFromFile(filepath);
+			}
+			GC.KeepAlive(this);
+			return cpairesData;
+		}
+
+		public CPAIResource HandleInternalResource(enmPredefinedResourceTypes restype, string resname, CPAIResData resdata)
+		{
+			return this.HandleInternalResourceG((object)restype, resname, resdata);
+		}
+
+		public CPAIResource HandleInternalResource(string restype, string resname, CPAIResData resdata)
+		{
+			return this.HandleInternalResourceG(restype, resname, resdata);
+		}
+
+		public object GetProperty(enmCFProperties prop, PropSelectionType select)
+		{
+			return this.GetProperty((CustFileProperty)prop, select);
+		}
+
+		public string GetTargetFile()
+		{
+			return (string)this.GetProperty(CustFileProperty.TargetFile, PropSelectionType.Default);
+		}
+	}
+
+	public class CPAICCInfo : CPAIWrapperBase
+	{
+		public unsafe CPAICCInfo()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Wrapped = (void*)PAICommon.@new(28U);
+				this.m_Encapsulates = true;
+				this.DLUName = string.Empty;
+				this.Flags = 0;
+				this.MinStepX = 0;
+				this.MinStepY = 0;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe string DLUName
+		{
+			get
+			{
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				if (value == null)
+				{
+					GC.KeepAlive(this);
+					return;
+				}
+				PAICommon.el(value, (char*)this.m_Wrapped, 8);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe int MinStepX
+		{
+			get
+			{
+				return *(int*)((byte*)this.m_Wrapped + 16L);
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 16L) = value;
+			}
+		}
+
+		public unsafe int MinStepY
+		{
+			get
+			{
+				return *(int*)((byte*)this.m_Wrapped + 20L);
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 20L) = value;
+			}
+		}
+
+		public unsafe int Flags
+		{
+			get
+			{
+				return *(int*)((byte*)this.m_Wrapped + 24L);
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 24L) = value;
+			}
+		}
+	}
+
+	public class CPAICEInfo : CPAIWrapperBase
+	{
+		public unsafe CPAICEInfo()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Wrapped = (void*)PAICommon.@new(8U);
+				this.m_Encapsulates = true;
+				this.Flags = (enmCustomControlFlags)0;
+				this.SizeMode = enmCustomEditorSizeMode.Fixed;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe enmCustomControlFlags Flags
+		{
+			get
+			{
+				return (enmCustomControlFlags)(*(int*)((byte*)this.m_Wrapped + 4L));
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 4L) = (int)value;
+			}
+		}
+
+		public unsafe enmCustomEditorSizeMode SizeMode
+		{
+			get
+			{
+				return (enmCustomEditorSizeMode)(*(int*)this.m_Wrapped);
+			}
+			set
+			{
+				*(int*)this.m_Wrapped = (int)value;
+			}
+		}
+	}
+
+	public class CPAIStandardResourceInfo : CPAIWrapperBase, IPAINetStandardResourceInfo
+	{
+	}
+
+	public class CPAIResourceEditor : CPAIWrapperBase
+	{
+	}
+
+	public class CPAIPropertyDefinitions : CPAIWrapperBase
+	{
+	}
+
+	public class CPAIToolInfo : CPAIWrapperBase
+	{
+		public unsafe CPAIToolInfo()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Wrapped = (void*)PAICommon.@new(680U);
+				this.m_Encapsulates = true;
+				this.Type = ToolTypes.All;
+				this.Flags = 0U;
+				this.MenuName = string.Empty;
+				this.InfoText = string.Empty;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe string MenuName
+		{
+			get
+			{
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				PAICommon.ec((char*)this.m_Wrapped, value, 80);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe string InfoText
+		{
+			get
+			{
+				return new string((char*)((byte*)this.m_Wrapped + 160L));
+			}
+			set
+			{
+				PAICommon.ec((char*)((byte*)this.m_Wrapped + 160L), value, 256);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe ToolTypes Type
+		{
+			get
+			{
+				return (ToolTypes)(uint)(*(int*)((byte*)this.m_Wrapped + 672L));
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 672L) = (int)(uint)value;
+			}
+		}
+
+		public unsafe uint Flags
+		{
+			get
+			{
+				return (uint)(*(int*)((byte*)this.m_Wrapped + 676L));
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 676L) = (int)value;
+			}
+		}
+	}
+
+	public partial class CPAITokenCheck : CPAIWrapperBase
+	{
+		public uint ErrorOutput(CPAIToken token, string text)
+		{
+			return this.ErrorOutput(token, text, false);
+		}
+	}
+
+	public partial class CPAITranslations : CPAIWrapperBase
+	{
+		public uint AddTranslation(string trnstr, string srcstr, int match, string origin)
+		{
+			return this.AddTranslationEx(trnstr, srcstr, match, origin, null);
+		}
+
+		public uint AddConcordance(string srcstr, int from, int len, string trnstr, int match, string origin)
+		{
+			return this.AddConcordanceEx(srcstr, from, len, trnstr, match, origin, null);
+		}
+	}
+
+	public class CPAISpellCheckResult : CPAIWrapperBase
+	{
+	}
+
+	public class CPAISpellCheckData : CPAIWrapperBase
+	{
+		public unsafe CPAISpellCheckData()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Encapsulates = true;
+				this.m_Wrapped = (void*)PAICommon.@new(4U);
+				this.Mode = SpellCheckModes.None;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe SpellCheckModes Mode
+		{
+			get
+			{
+				return (SpellCheckModes)(*(int*)this.m_Wrapped);
+			}
+			set
+			{
+				*(int*)this.m_Wrapped = (int)value;
+			}
+		}
+	}
+
+	public class CPAITokenSegments : CPAIWrapperBase
+	{
+	}
+
+	public class CPAIOptimizeLayout : CPAIWrapperBase
+	{
+		public unsafe OptimizeLayoutFlags Flags
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return OptimizeLayoutFlags.StartFromSource;
+				}
+				return (OptimizeLayoutFlags)(*(int*)this.m_Wrapped);
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)this.m_Wrapped = (int)value;
+			}
+		}
+	}
+
+	public class CPAIExtProject : CPAIWrapperBase
+	{
+		public unsafe string ID
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return null;
+				}
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				PAICommon.el(value, (char*)this.m_Wrapped, 256);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe string InfoText
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return null;
+				}
+				return new string((char*)((byte*)this.m_Wrapped + 512L));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 512L), 256);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe bool IsBundle
+		{
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)((byte*)this.m_Wrapped + 1124L) = (value ? 1 : 0);
+			}
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this.Attached && *(int*)((byte*)this.m_Wrapped + 1124L) != 0;
+			}
+		}
+
+		public unsafe string UserId
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return null;
+				}
+				return new string((char*)((byte*)this.m_Wrapped + 1024L));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 1024L), 50);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe bool SupportsStringCheckOut
+		{
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (!this.Attached)
+				{
+					throw new Exception("Not Attached");
+				}
+				*(int*)((byte*)this.m_Wrapped + 1132L) = (value ? 1 : 0);
+			}
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				if (!this.Attached)
+				{
+					throw new Exception("Not Attached");
+				}
+				return *(int*)((byte*)this.m_Wrapped + 1132L) != 0;
+			}
+		}
+
+		public unsafe bool SupportsListCheckOut
+		{
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (!this.Attached)
+				{
+					throw new Exception("Not Attached");
+				}
+				*(int*)((byte*)this.m_Wrapped + 1128L) = (value ? 1 : 0);
+			}
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				if (!this.Attached)
+				{
+					throw new Exception("Not Attached");
+				}
+				return *(int*)((byte*)this.m_Wrapped + 1128L) != 0;
+			}
+		}
+	}
+
+	public class CPAITagging : CPAIWrapperBase
+	{
+		public unsafe CPAITagging()
+		{
+			bool flag = false;
+			try
+			{
+				this.m_Encapsulates = true;
+				this.m_Wrapped = (void*)PAICommon.@new(4U);
+				GC.KeepAlive(this);
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe int Buf
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return -1;
+				}
+				return *(int*)this.m_Wrapped;
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)this.m_Wrapped = value;
+			}
+		}
+	}
+
+	public class CPAIExportTargetData : CPAIWrapperBase
+	{
+		public unsafe string TargetName
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return null;
+				}
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				PAICommon.el(value, (char*)this.m_Wrapped, 80);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe string TargetInfo
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return null;
+				}
+				return new string((char*)((byte*)this.m_Wrapped + 160L));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 160L), 1000);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe enmMultiFileMode MultiFileMode
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return enmMultiFileMode.Separate;
+				}
+				return (enmMultiFileMode)(*(ushort*)((byte*)this.m_Wrapped + 2160L));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(short*)((byte*)this.m_Wrapped + 2160L) = (short)value;
+			}
+		}
+
+		public unsafe ExpImpFlags Flags
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return ExpImpFlags.SrcLists | ExpImpFlags.TrnLists;
+				}
+				return (ExpImpFlags)(*(ushort*)((byte*)this.m_Wrapped + 2162L));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(short*)((byte*)this.m_Wrapped + 2162L) = (short)value;
+			}
+		}
+	}
+
+	public class CPAIExportTargetFile
+	{
+		public CPAIExportTargetFile()
+		{
+		}
+
+		public SyncBundleMode Mode
+		{
+			get
+			{
+				return this.m_Mode;
+			}
+			set
+			{
+				this.m_Mode = value;
+			}
+		}
+
+		public string Path
+		{
+			get
+			{
+				return this.m_Path;
+			}
+			set
+			{
+				this.m_Path = value;
+			}
+		}
+
+		public int LangID
+		{
+			get
+			{
+				return this.m_LangID;
+			}
+			set
+			{
+				this.m_LangID = value;
+			}
+		}
+
+		public int ExportID
+		{
+			get
+			{
+				return this.m_ExportID;
+			}
+			set
+			{
+				this.m_ExportID = value;
+			}
+		}
+
+		public string SplitID
+		{
+			get
+			{
+				return this.m_SplitID;
+			}
+			set
+			{
+				this.m_SplitID = value;
+			}
+		}
+
+		public string ExportInfo
+		{
+			get
+			{
+				return this.m_ExportInfo;
+			}
+			set
+			{
+				this.m_ExportInfo = value;
+			}
+		}
+
+		public string StringListIDs
+		{
+			get
+			{
+				return this.m_StringListIDs;
+			}
+			set
+			{
+				this.m_StringListIDs = value;
+			}
+		}
+
+		private SyncBundleMode m_Mode;
+
+		private string m_Path;
+
+		private int m_LangID;
+
+		private int m_ExportID;
+
+		private string m_SplitID;
+
+		private string m_ExportInfo;
+
+		private string m_StringListIDs;
+	}
+
+	public class CPAITranslateData : CPAIWrapperBase
+	{
+		public unsafe TranslationType Type
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return TranslationType.Default;
+				}
+				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 12L));
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)((byte*)this.m_Wrapped + 12L) = (int)value;
+			}
+		}
+
+		public unsafe int TagFormatTranslate
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return -1;
+				}
+				return *(int*)this.m_Wrapped;
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)this.m_Wrapped = value;
+			}
+		}
+
+		public unsafe int TagFormatConcordance
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return -1;
+				}
+				return *(int*)((byte*)this.m_Wrapped + 4L);
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)((byte*)this.m_Wrapped + 4L) = value;
+			}
+		}
+
+		public unsafe int TagFormatTerminology
+		{
+			get
+			{
+				if (!this.Attached)
+				{
+					return -1;
+				}
+				return *(int*)((byte*)this.m_Wrapped + 8L);
+			}
+			set
+			{
+				if (!this.Attached)
+				{
+					return;
+				}
+				*(int*)((byte*)this.m_Wrapped + 8L) = value;
+			}
+		}
+	}
+
+	public class DisregardFunction : Attribute
+	{
+	}
+
+	public class IExportWriterEx : MarshalByRefObject
+	{
+		public virtual int Write(string filename, CPAIStringList stringlist, CPAIExportOptions expoptions)
+		{
+			return 0;
+		}
+
+		public virtual int Open(string filename)
+		{
+			return 0;
+		}
+
+		public virtual int Close(string filename)
+		{
+			return 0;
+		}
+
+		public virtual int Destroy()
+		{
+			return 0;
+		}
+	}
+
+	public class CPAITransConnection : CPAIWrapperBase
+	{
+		public unsafe string ID
+		{
+			get
+			{
+				return new string((char*)this.m_Wrapped);
+			}
+			set
+			{
+				if (value == null)
+				{
+					GC.KeepAlive(this);
+					return;
+				}
+				PAICommon.el(value, (char*)this.m_Wrapped, 300);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe string Name
+		{
+			get
+			{
+				return new string((char*)((byte*)this.m_Wrapped + 600L));
+			}
+			set
+			{
+				if (value == null)
+				{
+					GC.KeepAlive(this);
+					return;
+				}
+				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 600L), 100);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe TranslationType Type
+		{
+			get
+			{
+				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 800L));
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 800L) = (int)value;
+			}
+		}
+
+		public unsafe TranslationType ActiveTypes
+		{
+			get
+			{
+				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 804L));
+			}
+			set
+			{
+				*(int*)((byte*)this.m_Wrapped + 804L) = (int)value;
+			}
+		}
+	}
+}
