@@ -16,7 +16,7 @@ public class MethodFinder
         MemberInfo[] members = type.GetMember(methodName, MemberTypes.Method, BindingFlags.Public | BindingFlags.Instance);
         if (members.Length > 0)
         {
-            object[] attrArray = members[0].GetCustomAttributes(System.Type.GetType("Pass::AddIn::Core.DisregardFunction"), false);
+            object[] attrArray = members[0].GetCustomAttributes(System.Type.GetType("Pass.AddIn.Core.DisregardFunction"), false);
             if (attrArray == null)
             {
                 return true;
@@ -72,7 +72,7 @@ namespace Pass.AddIn.Core
         }
     }
 
-    public class CPAIWrapperBase : System.MarshalByRefObject, IDisposable
+    public partial class CPAIWrapperBase : System.MarshalByRefObject, IDisposable
     {
         public IntPtr GetPtr()
         {
@@ -94,7 +94,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.delete(this.m_Wrapped);
+                    PAICommon.delete(this.m_Wrapped);
                     m_Encapsulates = false;
                 }
             }
@@ -213,7 +213,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        Module1.el(value, (char*)(m_Wrapped), EXIM_EXT_MAX);
+                        PAICommon.el(value, (char*)(m_Wrapped), EXIM_EXT_MAX);
                         GC.KeepAlive(this);
                     }
                 }
@@ -231,7 +231,7 @@ namespace Pass.AddIn.Core
                         return enmMultiFileMode.Separate;
                     }
 
-                    return (enmMultiFileMode) *(ushort*)((byte*)m_Wrapped + 32);
+                    return (enmMultiFileMode)(*(ushort*)((byte*)m_Wrapped + 32));
                 }
             }
 
@@ -268,7 +268,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        Module1.ee((ushort*)((byte*)m_Wrapped + 34), (short)value);
+                        PAICommon.ee((ushort*)((byte*)m_Wrapped + 34), (short)value);
                         GC.KeepAlive(this);
                     }
                 }
@@ -335,7 +335,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_INIT* p = (PAISTRUCT_INIT*)Module1.@new(4 * 1368 / 4);
+                    PAISTRUCT_INIT* p = (PAISTRUCT_INIT*)PAICommon.@new(4 * 1368 / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                     Name = string.Empty;
@@ -396,7 +396,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ec((char*)((byte*)m_Wrapped + 16), value, PAI_MAX_NAME_LEN);
+                    PAICommon.ec((char*)((byte*)m_Wrapped + 16), value, PAI_MAX_NAME_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -416,7 +416,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ec((char*)((byte*)m_Wrapped + 176), value, PAI_MAX_INFO_LEN);
+                    PAICommon.ec((char*)((byte*)m_Wrapped + 176), value, PAI_MAX_INFO_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -436,7 +436,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ec((char*)((byte*)m_Wrapped + 688), value, PAI_MAX_IDENT_LEN);
+                    PAICommon.ec((char*)((byte*)m_Wrapped + 688), value, PAI_MAX_IDENT_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -456,7 +456,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ec((char*)((byte*)m_Wrapped + 848), value, PAI_MAX_INFO_LEN);
+                    PAICommon.ec((char*)((byte*)m_Wrapped + 848), value, PAI_MAX_INFO_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -476,7 +476,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ed((uint*)((byte*)m_Wrapped + 8), (int)value);
+                    PAICommon.ed((uint*)((byte*)m_Wrapped + 8), (int)value);
                     GC.KeepAlive(this);
                 }
             }
@@ -496,7 +496,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ed((uint*)((byte*)m_Wrapped + 12), (int)value);
+                    PAICommon.ed((uint*)((byte*)m_Wrapped + 12), (int)value);
                     GC.KeepAlive(this);
                 }
             }
@@ -516,7 +516,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    Module1.ee((ushort*)((PAISTRUCT_INIT*)m_Wrapped), value);
+                    PAICommon.ee((ushort*)((PAISTRUCT_INIT*)m_Wrapped), value);
                     GC.KeepAlive(this);
                 }
             }
@@ -575,7 +575,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_RESOURCEDISPLAY* p = (PAISTRUCT_RESOURCEDISPLAY*)Module1.@new(4 * 140 / 4);
+                    PAISTRUCT_RESOURCEDISPLAY* p = (PAISTRUCT_RESOURCEDISPLAY*)PAICommon.@new(4 * 140 / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                     m_Attached = true;
@@ -617,7 +617,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        Module1.el(value, (char*)(m_Wrapped), _MAX_LEN_RESOURCEDISPLAY_NAME);
+                        PAICommon.el(value, (char*)(m_Wrapped), _MAX_LEN_RESOURCEDISPLAY_NAME);
                         GC.KeepAlive(this);
                     }
                 }
@@ -645,7 +645,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        Module1.el(value, (char*)((byte*)m_Wrapped + 64), _MAX_LEN_RESOURCEDISPLAY_IDENT);
+                        PAICommon.el(value, (char*)((byte*)m_Wrapped + 64), _MAX_LEN_RESOURCEDISPLAY_IDENT);
                         GC.KeepAlive(this);
                     }
                 }
@@ -751,7 +751,7 @@ namespace Pass.AddIn.Core
                 unsafe
                 {
                     const int _MAX_PATH = 256;
-                    Module1.ec((char*)m_Wrapped, value, _MAX_PATH);
+                    PAICommon.ec((char*)m_Wrapped, value, _MAX_PATH);
                     GC.KeepAlive(this);
                 }
             }
@@ -847,7 +847,7 @@ namespace Pass.AddIn.Core
                 unsafe
                 {
                     const int _MAX_MESSAGE = 80;
-                    Module1.ec((char*)((byte*)m_Wrapped + 528), value, _MAX_MESSAGE);
+                    PAICommon.ec((char*)((byte*)m_Wrapped + 528), value, _MAX_MESSAGE);
                     GC.KeepAlive(this);
                 }
             }
@@ -1018,7 +1018,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_LISTINFO* p = (PAISTRUCT_LISTINFO*)Module1.@new(4 * 48 / 4);
+                    PAISTRUCT_LISTINFO* p = (PAISTRUCT_LISTINFO*)PAICommon.@new(4 * 48 / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                     CodePage1 = 0;
@@ -1232,7 +1232,7 @@ namespace Pass.AddIn.Core
                     }
 
                     const int _LANGCODE_MAX = 8;
-                    Module1.el(value, (char*)((byte*)p + 16), _LANGCODE_MAX);
+                    PAICommon.el(value, (char*)((byte*)p + 16), _LANGCODE_MAX);
                     GC.KeepAlive(this);
                 }
             }
@@ -1267,7 +1267,7 @@ namespace Pass.AddIn.Core
                     }
 
                     const int _LANGCODE_MAX = 8;
-                    Module1.el(value, (char*)((byte*)p + 32), _LANGCODE_MAX);
+                    PAICommon.el(value, (char*)((byte*)p + 32), _LANGCODE_MAX);
                     GC.KeepAlive(this);
                 }
             }
@@ -1288,7 +1288,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_TOKENINFO* p = (PAISTRUCT_TOKENINFO*)Module1.@new(4 * RefComponentLength / 4);
+                    PAISTRUCT_TOKENINFO* p = (PAISTRUCT_TOKENINFO*)PAICommon.@new(4 * RefComponentLength / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                 }
@@ -1513,7 +1513,7 @@ namespace Pass.AddIn.Core
                     {
                         throw new CPAIException();
                     }
-                    Module1.ec((char*)((byte*)p + 16), value, PAI_INFO_MAX_LENGTH);
+                    PAICommon.ec((char*)((byte*)p + 16), value, PAI_INFO_MAX_LENGTH);
                     GC.KeepAlive(this);
                 }
             }

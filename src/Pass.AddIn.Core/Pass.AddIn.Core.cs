@@ -696,4 +696,98 @@ namespace Pass.AddIn.Core {
         uint LookupTerminology(string str, int lang1, int lang2);
         uint StoreTerminology(string srcstr, string trnstr, int lang1, int lang2);
     }
+    //
+    // Summary:
+    //     The kind of an add-in, as registered in CPAIInit.
+    public enum AddinType {
+        Export
+    }
+    //
+    // Summary:
+    //     How an export writes several string lists.
+    public enum enmMultiFileMode {
+        Separate
+    }
+    //
+    // Summary:
+    //     Import flags for CPAIProject.Import.
+    [Flags]
+    public enum ImportFlags {
+    }
+    //
+    // Summary:
+    //     Which value of a property is selected.
+    public enum PropSelectionType {
+        Default
+    }
+    //
+    // Summary:
+    //     Resource property IDs (see PslConstant.RSCPROP_*).
+    public enum enmDefaultResourceProperties {
+        TokenCount = -1
+    }
+    //
+    // Summary:
+    //     The type of a resource display.
+    public enum ResourceDisplayType {
+        Default
+    }
+    //
+    // Summary:
+    //     Where a resource display is shown.
+    [Flags]
+    public enum ResourceDisplayFlags {
+        SourceList = 1
+    }
+    //
+    // Summary:
+    //     The context a glossary is used in.
+    public enum GlossaryContext {
+    }
+    //
+    // Summary:
+    //     The state of a glossary.
+    public enum GlossaryState {
+    }
+    //
+    // Summary:
+    //     The kind of a translation.
+    public enum TranslationType {
+        Default
+    }
+    //
+    // Summary:
+    //     The type of a control.
+    public enum enmCtrlType : ushort {
+    }
+    //
+    // Summary:
+    //     Edit flags of a custom control.
+    [Flags]
+    public enum enmCtrlEditFlags {
+    }
+    //
+    // Summary:
+    //     How a custom editor is sized.
+    public enum enmCustomEditorSizeMode {
+        Fixed
+    }
+    //
+    // Summary:
+    //     The types of tools an add-in offers.
+    public enum ToolTypes : uint {
+        All = 0xFFFFFFFF
+    }
+    //
+    // Summary:
+    //     Spell check modes (see PslConstant.SPELLCHECK_*).
+    public enum SpellCheckModes {
+        None = 0
+    }
+    //
+    // Summary:
+    //     Which edition string CPAIApplicationTools.GetEditionString returns.
+    public enum EditionStringTypes {
+        Default
+    }
 }

@@ -186,6 +186,7 @@ namespace Pass.AddIn.Core
     /// </summary>
     public enum enmPAIStyle
     {
+        None = 0,
         SetupData = 1,
         NoDirectCheck = 4, 
 #pragma warning disable CS0618 // Type or Member is obsolete

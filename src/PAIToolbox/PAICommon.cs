@@ -1,0 +1,87 @@
+// PAICommon: the wrappers' native-memory helpers and the host their calls go to, with the native records they fill.
+using System;
+using System.Runtime.InteropServices;
+
+namespace Pass.AddIn.Core
+{
+	public static class PAICommon
+	{
+		/// <summary>The host (Elnemex) the wrappers hand their calls to; the host sets it before it hands objects to add-ins.</summary>
+		public static IPAINetHost Host;
+
+		/// <summary>Native memory of <c>size</c> bytes, zeroed.</summary>
+		public static unsafe void* @new(uint size)
+		{
+			byte* p = (byte*)Marshal.AllocHGlobal((int)size);
+			for (uint i = 0; i < size; i++)
+			{
+				p[i] = 0;
+			}
+			return p;
+		}
+
+		public static unsafe void delete(void* p)
+		{
+			Marshal.FreeHGlobal((IntPtr)p);
+		}
+
+		/// <summary>Copies <c>value</c> into a buffer of <c>max</c> chars: cut to fit, always NUL-terminated, null as empty.</summary>
+		public static unsafe void el(string value, char* dest, int max)
+		{
+			int length = value == null ? 0 : Math.Min(value.Length, max - 1);
+			for (int i = 0; i < length; i++)
+			{
+				dest[i] = value[i];
+			}
+			dest[length] = '\0';
+		}
+
+		public static unsafe void ec(char* dest, string value, int max)
+		{
+			el(value, dest, max);
+		}
+
+		public static unsafe void ed(uint* dest, int value)
+		{
+			*dest = (uint)value;
+		}
+
+		public static unsafe void ee(ushort* dest, short value)
+		{
+			*dest = (ushort)value;
+		}
+
+		/// <summary>A new wrapper attached to an object the host returned; null for IntPtr.Zero.</summary>
+		internal static T Attach<T>(IntPtr ptr) where T : CPAIWrapperBase, new()
+		{
+			if (ptr == IntPtr.Zero)
+			{
+				return null;
+			}
+			T wrapper = new T();
+			wrapper.Attach(ptr);
+			return wrapper;
+		}
+	}
+
+	// The native records; the wrappers read and write their fields at the offsets the host reads.
+	[StructLayout(LayoutKind.Sequential, Size = 1368)]
+	internal struct PAISTRUCT_INIT
+	{
+	}
+
+	[StructLayout(LayoutKind.Sequential, Size = 140)]
+	internal struct PAISTRUCT_RESOURCEDISPLAY
+	{
+	}
+
+	[StructLayout(LayoutKind.Sequential, Size = 48)]
+	internal struct PAISTRUCT_LISTINFO
+	{
+	}
+
+	[StructLayout(LayoutKind.Sequential, Size = 260)]
+	internal struct PAISTRUCT_TOKENINFO
+	{
+	}
+}
