@@ -234,7 +234,7 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAIResource HandleResource(int restype, int resname, int langid, int flags)
 		{
-			return this.HandleResource(new string((char*)(ushort)restype), new string((char*)(ushort)resname), langid, flags);
+			return this.HandleResource("#" + restype, "#" + resname, langid, flags);
 		}
 
 		public CPAIResData CreateResDataFromFile(string filepath)
@@ -395,7 +395,7 @@ namespace Pass.AddIn.Core
 		}
 	}
 
-	public class CPAIStandardResourceInfo : CPAIWrapperBase, IPAINetStandardResourceInfo
+	public partial class CPAIStandardResourceInfo : CPAIWrapperBase, IPAINetStandardResourceInfo
 	{
 	}
 
@@ -705,6 +705,7 @@ namespace Pass.AddIn.Core
 			{
 				this.m_Encapsulates = true;
 				this.m_Wrapped = (void*)PAICommon.@new(4U);
+				this.m_Attached = true;
 				GC.KeepAlive(this);
 				flag = true;
 			}
@@ -1015,7 +1016,7 @@ namespace Pass.AddIn.Core
 	{
 	}
 
-	public class IExportWriterEx : MarshalByRefObject
+	public class IExportWriterEx : MarshalByRefObject, IPAINetExportWriter
 	{
 		public virtual int Write(string filename, CPAIStringList stringlist, CPAIExportOptions expoptions)
 		{

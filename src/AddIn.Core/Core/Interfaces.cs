@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
@@ -190,6 +191,35 @@ namespace Pass.AddIn.Core
 	public interface IPAINetExternalTools
 	{
 		IPAINetExtProject ToolOpenExtProject(string openId);
+	}
+
+	/// <summary>
+	/// The host's (Elnemex's) side of the wrappers' calls, set in PAICommon.Host. Each method takes
+	/// the native pointer (GetPtr()) of the object it acts on; an object it returns is a pointer too,
+	/// IntPtr.Zero for none.
+	/// </summary>
+	public interface IPAINetHost
+	{
+		int Import(IntPtr project, string format, string filepath, ImportFlags flags, string options);
+		object GetProperty(IntPtr obj, object name, PropSelectionType select);
+		int SetProperty(IntPtr obj, object name, object value);
+		int DefineProperty(IntPtr obj, object name, object value, PropertyFlags flags);
+		string GetDescription(IntPtr obj, int flags);
+		IntPtr FindResource(IntPtr stringlist, object type, object name, IntPtr parent);
+		IntPtr HandleResource(IntPtr owner, object type, object name, int langid, int flags);
+		IntPtr HandleInternalResource(IntPtr owner, object type, object name, IntPtr resdata);
+		IntPtr CreateResData(IntPtr customfile, byte[] data, int size, [MarshalAs(UnmanagedType.U1)] bool copy);
+		int ReadFromFile(IntPtr resdata, string filepath);
+		string GetEditionString(IntPtr apptools, EditionStringTypes type);
+		uint SendTerminology(IntPtr apptools, IntPtr addin, int cookie, int from, int len, string source, string trans, string origin, Dictionary<string, string> properties);
+		uint SendTranslation(IntPtr target, IntPtr addin, int cookie, string trnstr, string srcstr, int match, string origin, Dictionary<string, string> properties);
+		uint SendConcordance(IntPtr target, IntPtr addin, int cookie, string srcstr, int from, int len, string trnstr, int match, string origin, Dictionary<string, string> properties);
+		int Translate(IntPtr import, int number, int extnumber, int flags, string text, int state);
+		uint ErrorOutput(IntPtr checker, IntPtr token, string text, [MarshalAs(UnmanagedType.U1)] bool warning);
+		int GetResourceType(IntPtr info);
+		int GetData(IntPtr info, ref string filepath, ref bool temporary);
+		int GetTokenTextPosition(IntPtr info, IntPtr token, ref int line, ref int col, ref int len);
+		int Destroy(IntPtr obj);
 	}
 
 	/// <summary>Interface for glossary translations.</summary>
