@@ -55,10 +55,7 @@ namespace Elnemex
 
 		public int DefineProperty(IntPtr obj, object name, object value, PropertyFlags flags)
 		{
-			HostObject target = HostObject.Get<HostObject>(obj);
-			target.Properties[HostObject.Key(name)] = value;
-			target.Flags[HostObject.Key(name)] = flags;
-			return (int)SuccessCodes.Ok;
+			return HostObject.Get<HostObject>(obj).DefineProperty(name, value, flags);
 		}
 
 		public string GetDescription(IntPtr obj, int flags)

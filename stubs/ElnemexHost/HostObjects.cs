@@ -69,6 +69,14 @@ namespace Elnemex
 			return (int)SuccessCodes.Ok;
 		}
 
+		public int DefineProperty(object name, object value, PropertyFlags flags)
+		{
+			object key = Key(name);
+			this.Properties[key] = value;
+			this.Flags[key] = flags;
+			return (int)SuccessCodes.Ok;
+		}
+
 		public virtual string Describe(PAIDescriptionFlags flags)
 		{
 			return string.Empty;
