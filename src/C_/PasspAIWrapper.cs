@@ -169,10 +169,8 @@ namespace Pass.AddIn.Core
             {
                 ReleaseManaged();
             }
-            else
-            {
-                ReleaseWrapped();
-            }
+
+            ReleaseWrapped();
         }
 
         public void Dispose()

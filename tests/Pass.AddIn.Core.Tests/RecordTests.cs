@@ -7,10 +7,16 @@ namespace Pass.AddIn.Core.Tests
 {
 	public class RecordTests
 	{
+		/// <summary>A registration record that tells whether it still owns its native memory.</summary>
+		private class OwnedInit : CPAIInit
+		{
+			public bool OwnsMemory { get { return this.Encapsulates; } }
+		}
+
 		[Fact]
 		public void RegistrationIsReadByTheHostAtItsOffsets()
 		{
-			CPAIInit init = new CPAIInit();
+			OwnedInit init = new OwnedInit();
 			init.Name = "Checker";
 			init.InfoText = "Checks tokens";
 			init.Ident = "chk";
@@ -31,6 +37,9 @@ namespace Pass.AddIn.Core.Tests
 			Assert.Equal("chk.dll", Marshal.PtrToStringUni(p + 848));
 			Assert.Equal((int)LoadTypes.OnStartup, Marshal.ReadInt32(p, 1360));
 			Assert.Equal(0x101, Marshal.ReadInt32(p, 1364));
+
+			init.Dispose();
+			Assert.False(init.OwnsMemory);
 		}
 
 		[Fact]
