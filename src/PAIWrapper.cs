@@ -94,7 +94,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.delete(this.m_Wrapped);
+                    PAICommon.Free(this.m_Wrapped);
                     m_Encapsulates = false;
                 }
             }
@@ -211,7 +211,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        PAICommon.el(value, (char*)(m_Wrapped), EXIM_EXT_MAX);
+                        PAICommon.WriteString((char*)(m_Wrapped), value, EXIM_EXT_MAX);
                         GC.KeepAlive(this);
                     }
                 }
@@ -266,7 +266,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        PAICommon.ee((ushort*)((byte*)m_Wrapped + 34), (short)value);
+                        PAICommon.WriteShort((ushort*)((byte*)m_Wrapped + 34), (short)value);
                         GC.KeepAlive(this);
                     }
                 }
@@ -333,7 +333,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_INIT* p = (PAISTRUCT_INIT*)PAICommon.@new(4 * 1368 / 4);
+                    PAISTRUCT_INIT* p = (PAISTRUCT_INIT*)PAICommon.Allocate(4 * 1368 / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                     Name = string.Empty;
@@ -394,7 +394,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ec((char*)((byte*)m_Wrapped + 16), value, PAI_MAX_NAME_LEN);
+                    PAICommon.WriteString((char*)((byte*)m_Wrapped + 16), value, PAI_MAX_NAME_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -414,7 +414,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ec((char*)((byte*)m_Wrapped + 176), value, PAI_MAX_INFO_LEN);
+                    PAICommon.WriteString((char*)((byte*)m_Wrapped + 176), value, PAI_MAX_INFO_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -434,7 +434,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ec((char*)((byte*)m_Wrapped + 688), value, PAI_MAX_IDENT_LEN);
+                    PAICommon.WriteString((char*)((byte*)m_Wrapped + 688), value, PAI_MAX_IDENT_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -454,7 +454,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ec((char*)((byte*)m_Wrapped + 848), value, PAI_MAX_INFO_LEN);
+                    PAICommon.WriteString((char*)((byte*)m_Wrapped + 848), value, PAI_MAX_INFO_LEN);
                     GC.KeepAlive(this);
                 }
             }
@@ -474,7 +474,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ed((uint*)((byte*)m_Wrapped + 8), (int)value);
+                    PAICommon.WriteInt((uint*)((byte*)m_Wrapped + 8), (int)value);
                     GC.KeepAlive(this);
                 }
             }
@@ -494,7 +494,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ed((uint*)((byte*)m_Wrapped + 12), (int)value);
+                    PAICommon.WriteInt((uint*)((byte*)m_Wrapped + 12), (int)value);
                     GC.KeepAlive(this);
                 }
             }
@@ -514,7 +514,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAICommon.ee((ushort*)((PAISTRUCT_INIT*)m_Wrapped), value);
+                    PAICommon.WriteShort((ushort*)((PAISTRUCT_INIT*)m_Wrapped), value);
                     GC.KeepAlive(this);
                 }
             }
@@ -573,7 +573,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_RESOURCEDISPLAY* p = (PAISTRUCT_RESOURCEDISPLAY*)PAICommon.@new(4 * 140 / 4);
+                    PAISTRUCT_RESOURCEDISPLAY* p = (PAISTRUCT_RESOURCEDISPLAY*)PAICommon.Allocate(4 * 140 / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                     m_Attached = true;
@@ -615,7 +615,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        PAICommon.el(value, (char*)(m_Wrapped), _MAX_LEN_RESOURCEDISPLAY_NAME);
+                        PAICommon.WriteString((char*)(m_Wrapped), value, _MAX_LEN_RESOURCEDISPLAY_NAME);
                         GC.KeepAlive(this);
                     }
                 }
@@ -643,7 +643,7 @@ namespace Pass.AddIn.Core
                 {
                     if (Attached)
                     {
-                        PAICommon.el(value, (char*)((byte*)m_Wrapped + 64), _MAX_LEN_RESOURCEDISPLAY_IDENT);
+                        PAICommon.WriteString((char*)((byte*)m_Wrapped + 64), value, _MAX_LEN_RESOURCEDISPLAY_IDENT);
                         GC.KeepAlive(this);
                     }
                 }
@@ -749,7 +749,7 @@ namespace Pass.AddIn.Core
                 unsafe
                 {
                     const int _MAX_PATH = 256;
-                    PAICommon.ec((char*)m_Wrapped, value, _MAX_PATH);
+                    PAICommon.WriteString((char*)m_Wrapped, value, _MAX_PATH);
                     GC.KeepAlive(this);
                 }
             }
@@ -845,7 +845,7 @@ namespace Pass.AddIn.Core
                 unsafe
                 {
                     const int _MAX_MESSAGE = 80;
-                    PAICommon.ec((char*)((byte*)m_Wrapped + 528), value, _MAX_MESSAGE);
+                    PAICommon.WriteString((char*)((byte*)m_Wrapped + 528), value, _MAX_MESSAGE);
                     GC.KeepAlive(this);
                 }
             }
@@ -1016,7 +1016,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_LISTINFO* p = (PAISTRUCT_LISTINFO*)PAICommon.@new(4 * 48 / 4);
+                    PAISTRUCT_LISTINFO* p = (PAISTRUCT_LISTINFO*)PAICommon.Allocate(4 * 48 / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                     CodePage1 = 0;
@@ -1230,7 +1230,7 @@ namespace Pass.AddIn.Core
                     }
 
                     const int _LANGCODE_MAX = 8;
-                    PAICommon.el(value, (char*)((byte*)p + 16), _LANGCODE_MAX);
+                    PAICommon.WriteString((char*)((byte*)p + 16), value, _LANGCODE_MAX);
                     GC.KeepAlive(this);
                 }
             }
@@ -1265,7 +1265,7 @@ namespace Pass.AddIn.Core
                     }
 
                     const int _LANGCODE_MAX = 8;
-                    PAICommon.el(value, (char*)((byte*)p + 32), _LANGCODE_MAX);
+                    PAICommon.WriteString((char*)((byte*)p + 32), value, _LANGCODE_MAX);
                     GC.KeepAlive(this);
                 }
             }
@@ -1286,7 +1286,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_TOKENINFO* p = (PAISTRUCT_TOKENINFO*)PAICommon.@new(4 * RefComponentLength / 4);
+                    PAISTRUCT_TOKENINFO* p = (PAISTRUCT_TOKENINFO*)PAICommon.Allocate(4 * RefComponentLength / 4);
                     m_Wrapped = p;
                     m_Encapsulates = true;
                 }
@@ -1511,7 +1511,7 @@ namespace Pass.AddIn.Core
                     {
                         throw new CPAIException();
                     }
-                    PAICommon.ec((char*)((byte*)p + 16), value, PAI_INFO_MAX_LENGTH);
+                    PAICommon.WriteString((char*)((byte*)p + 16), value, PAI_INFO_MAX_LENGTH);
                     GC.KeepAlive(this);
                 }
             }

@@ -10,7 +10,7 @@ namespace Pass.AddIn.Core
 		public static IPAINetHost Host;
 
 		/// <summary>Native memory of <c>size</c> bytes, zeroed.</summary>
-		public static unsafe void* @new(uint size)
+		public static unsafe void* Allocate(uint size)
 		{
 			byte* p = (byte*)Marshal.AllocHGlobal((int)size);
 			for (uint i = 0; i < size; i++)
@@ -20,13 +20,13 @@ namespace Pass.AddIn.Core
 			return p;
 		}
 
-		public static unsafe void delete(void* p)
+		public static unsafe void Free(void* p)
 		{
 			Marshal.FreeHGlobal((IntPtr)p);
 		}
 
 		/// <summary>Copies <c>value</c> into a buffer of <c>max</c> chars: cut to fit, always NUL-terminated, null as empty.</summary>
-		public static unsafe void el(string value, char* dest, int max)
+		public static unsafe void WriteString(char* dest, string value, int max)
 		{
 			int length = value == null ? 0 : Math.Min(value.Length, max - 1);
 			for (int i = 0; i < length; i++)
@@ -36,17 +36,12 @@ namespace Pass.AddIn.Core
 			dest[length] = '\0';
 		}
 
-		public static unsafe void ec(char* dest, string value, int max)
-		{
-			el(value, dest, max);
-		}
-
-		public static unsafe void ed(uint* dest, int value)
+		public static unsafe void WriteInt(uint* dest, int value)
 		{
 			*dest = (uint)value;
 		}
 
-		public static unsafe void ee(ushort* dest, short value)
+		public static unsafe void WriteShort(ushort* dest, short value)
 		{
 			*dest = (ushort)value;
 		}

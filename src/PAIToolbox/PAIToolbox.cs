@@ -13,7 +13,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.@new(520U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(520U);
 				this.m_Encapsulates = true;
 				this.m_Attached = true;
 				this.Message = string.Empty;
@@ -44,7 +44,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.el(value, (char*)((void*)((byte*)this.m_Wrapped + 8L)), 256);
+				PAICommon.WriteString((char*)((void*)((byte*)this.m_Wrapped + 8L)), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -97,7 +97,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.@new(512U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(512U);
 				this.m_Encapsulates = true;
 				this.m_Attached = true;
 				this.Message = string.Empty;
@@ -120,7 +120,7 @@ namespace Pass.AddIn.Core
 			}
 			set
 			{
-				PAICommon.el(value, (char*)this.m_Wrapped, 256);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -178,7 +178,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.@new(1028U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(1028U);
 				this.m_Encapsulates = true;
 				flag = true;
 			}
@@ -199,7 +199,7 @@ namespace Pass.AddIn.Core
 			}
 			set
 			{
-				PAICommon.ec((char*)this.m_Wrapped, value, 256);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -212,7 +212,7 @@ namespace Pass.AddIn.Core
 			}
 			set
 			{
-				PAICommon.ec((char*)((byte*)this.m_Wrapped + 512L), value, 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 512L), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -276,7 +276,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.@new(28U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(28U);
 				this.m_Encapsulates = true;
 				this.DLUName = string.Empty;
 				this.Flags = 0;
@@ -306,7 +306,7 @@ namespace Pass.AddIn.Core
 					GC.KeepAlive(this);
 					return;
 				}
-				PAICommon.el(value, (char*)this.m_Wrapped, 8);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 8);
 				GC.KeepAlive(this);
 			}
 		}
@@ -355,7 +355,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.@new(8U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(8U);
 				this.m_Encapsulates = true;
 				this.Flags = (enmCustomControlFlags)0;
 				this.SizeMode = enmCustomEditorSizeMode.Fixed;
@@ -414,7 +414,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.@new(680U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(680U);
 				this.m_Encapsulates = true;
 				this.Type = ToolTypes.All;
 				this.Flags = 0U;
@@ -439,7 +439,7 @@ namespace Pass.AddIn.Core
 			}
 			set
 			{
-				PAICommon.ec((char*)this.m_Wrapped, value, 80);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 80);
 				GC.KeepAlive(this);
 			}
 		}
@@ -452,7 +452,7 @@ namespace Pass.AddIn.Core
 			}
 			set
 			{
-				PAICommon.ec((char*)((byte*)this.m_Wrapped + 160L), value, 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 160L), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -515,7 +515,7 @@ namespace Pass.AddIn.Core
 			try
 			{
 				this.m_Encapsulates = true;
-				this.m_Wrapped = (void*)PAICommon.@new(4U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(4U);
 				this.Mode = SpellCheckModes.None;
 				flag = true;
 			}
@@ -586,7 +586,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.el(value, (char*)this.m_Wrapped, 256);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -607,7 +607,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 512L), 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 512L), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -646,7 +646,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 1024L), 50);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 1024L), value, 50);
 				GC.KeepAlive(this);
 			}
 		}
@@ -704,7 +704,7 @@ namespace Pass.AddIn.Core
 			try
 			{
 				this.m_Encapsulates = true;
-				this.m_Wrapped = (void*)PAICommon.@new(4U);
+				this.m_Wrapped = (void*)PAICommon.Allocate(4U);
 				this.m_Attached = true;
 				GC.KeepAlive(this);
 				flag = true;
@@ -757,7 +757,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.el(value, (char*)this.m_Wrapped, 80);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 80);
 				GC.KeepAlive(this);
 			}
 		}
@@ -778,7 +778,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 160L), 1000);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 160L), value, 1000);
 				GC.KeepAlive(this);
 			}
 		}
@@ -1054,7 +1054,7 @@ namespace Pass.AddIn.Core
 					GC.KeepAlive(this);
 					return;
 				}
-				PAICommon.el(value, (char*)this.m_Wrapped, 300);
+				PAICommon.WriteString((char*)this.m_Wrapped, value, 300);
 				GC.KeepAlive(this);
 			}
 		}
@@ -1072,7 +1072,7 @@ namespace Pass.AddIn.Core
 					GC.KeepAlive(this);
 					return;
 				}
-				PAICommon.el(value, (char*)((byte*)this.m_Wrapped + 600L), 100);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 600L), value, 100);
 				GC.KeepAlive(this);
 			}
 		}
