@@ -333,8 +333,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_INIT* p = (PAISTRUCT_INIT*)PAICommon.Allocate(4 * 1368 / 4);
-                    m_Wrapped = p;
+                    m_Wrapped = PAICommon.Allocate((uint)sizeof(PAISTRUCT_INIT));
                     m_Encapsulates = true;
                     Name = string.Empty;
                     InfoText = string.Empty;
@@ -573,8 +572,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_RESOURCEDISPLAY* p = (PAISTRUCT_RESOURCEDISPLAY*)PAICommon.Allocate(4 * 140 / 4);
-                    m_Wrapped = p;
+                    m_Wrapped = PAICommon.Allocate((uint)sizeof(PAISTRUCT_RESOURCEDISPLAY));
                     m_Encapsulates = true;
                     m_Attached = true;
                     Name = string.Empty;
@@ -1016,8 +1014,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_LISTINFO* p = (PAISTRUCT_LISTINFO*)PAICommon.Allocate(4 * 48 / 4);
-                    m_Wrapped = p;
+                    m_Wrapped = PAICommon.Allocate((uint)sizeof(PAISTRUCT_LISTINFO));
                     m_Encapsulates = true;
                     CodePage1 = 0;
                     CodePage2 = 0;
@@ -1276,8 +1273,6 @@ namespace Pass.AddIn.Core
     {
         const int PAI_INFO_MAX_LENGTH = 120;
 
-        const int RefComponentLength = 260;
-
         public CPAITokenInfo()
             : base()
         {
@@ -1286,8 +1281,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    PAISTRUCT_TOKENINFO* p = (PAISTRUCT_TOKENINFO*)PAICommon.Allocate(4 * RefComponentLength / 4);
-                    m_Wrapped = p;
+                    m_Wrapped = PAICommon.Allocate((uint)sizeof(PAISTRUCT_TOKENINFO));
                     m_Encapsulates = true;
                 }
                 ok = true;

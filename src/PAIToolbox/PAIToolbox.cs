@@ -13,7 +13,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.Allocate(520U);
+				this.m_Wrapped = PAICommon.Allocate(520);
 				this.m_Encapsulates = true;
 				this.m_Attached = true;
 				this.Message = string.Empty;
@@ -97,7 +97,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.Allocate(512U);
+				this.m_Wrapped = PAICommon.Allocate(512);
 				this.m_Encapsulates = true;
 				this.m_Attached = true;
 				this.Message = string.Empty;
@@ -178,7 +178,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.Allocate(1028U);
+				this.m_Wrapped = PAICommon.Allocate(1028);
 				this.m_Encapsulates = true;
 				flag = true;
 			}
@@ -276,7 +276,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.Allocate(28U);
+				this.m_Wrapped = PAICommon.Allocate(28);
 				this.m_Encapsulates = true;
 				this.DLUName = string.Empty;
 				this.Flags = 0;
@@ -355,7 +355,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.Allocate(8U);
+				this.m_Wrapped = PAICommon.Allocate(8);
 				this.m_Encapsulates = true;
 				this.Flags = (enmCustomControlFlags)0;
 				this.SizeMode = enmCustomEditorSizeMode.Fixed;
@@ -414,7 +414,7 @@ namespace Pass.AddIn.Core
 			bool flag = false;
 			try
 			{
-				this.m_Wrapped = (void*)PAICommon.Allocate(680U);
+				this.m_Wrapped = PAICommon.Allocate(680);
 				this.m_Encapsulates = true;
 				this.Type = ToolTypes.All;
 				this.Flags = 0U;
@@ -515,7 +515,7 @@ namespace Pass.AddIn.Core
 			try
 			{
 				this.m_Encapsulates = true;
-				this.m_Wrapped = (void*)PAICommon.Allocate(4U);
+				this.m_Wrapped = PAICommon.Allocate(4);
 				this.Mode = SpellCheckModes.None;
 				flag = true;
 			}
@@ -704,7 +704,7 @@ namespace Pass.AddIn.Core
 			try
 			{
 				this.m_Encapsulates = true;
-				this.m_Wrapped = (void*)PAICommon.Allocate(4U);
+				this.m_Wrapped = PAICommon.Allocate(4);
 				this.m_Attached = true;
 				GC.KeepAlive(this);
 				flag = true;
