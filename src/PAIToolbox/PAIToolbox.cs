@@ -10,18 +10,18 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAINotifyOpenExtFiles()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Wrapped = PAICommon.Allocate(520);
 				this.m_Encapsulates = true;
 				this.m_Attached = true;
 				this.Message = string.Empty;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -36,7 +36,7 @@ namespace Pass.AddIn.Core
 				{
 					return null;
 				}
-				return new string((char*)((void*)((byte*)this.m_Wrapped + 8L)));
+				return new string((char*)((byte*)this.m_Wrapped + 8));
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.WriteString((char*)((void*)((byte*)this.m_Wrapped + 8L)), value, 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 8), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -76,7 +76,7 @@ namespace Pass.AddIn.Core
 				{
 					throw new Exception("Not attached.");
 				}
-				return *(int*)((byte*)this.m_Wrapped + 4L) != 0;
+				return *(int*)((byte*)this.m_Wrapped + 4) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -85,7 +85,7 @@ namespace Pass.AddIn.Core
 				{
 					throw new Exception("Not attached.");
 				}
-				*(int*)((byte*)this.m_Wrapped + 4L) = (value ? 1 : 0);
+				*(int*)((byte*)this.m_Wrapped + 4) = (value ? 1 : 0);
 			}
 		}
 	}
@@ -94,18 +94,18 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAINotifyStoreExtFiles()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Wrapped = PAICommon.Allocate(512);
 				this.m_Encapsulates = true;
 				this.m_Attached = true;
 				this.Message = string.Empty;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -140,7 +140,7 @@ namespace Pass.AddIn.Core
 
 		public uint SendTranslation(CPAIAddIn addin, int cookie, string trnstr, string srcstr, int match, string origin)
 		{
-			return this.SendTranslation(addin, cookie, trnstr, srcstr, match, origin, (Dictionary<string, string>)null);
+			return this.SendTranslation(addin, cookie, trnstr, srcstr, match, origin, null);
 		}
 
 		public uint SendTranslation(CPAIAddIn addin, int cookie, string trnstr)
@@ -150,7 +150,7 @@ namespace Pass.AddIn.Core
 
 		public uint SendConcordance(CPAIAddIn addin, int cookie, string srcstr, int from, int len, string trnstr, int match, string origin)
 		{
-			return this.SendConcordance(addin, cookie, srcstr, from, len, trnstr, match, origin, (Dictionary<string, string>)null);
+			return this.SendConcordance(addin, cookie, srcstr, from, len, trnstr, match, origin, null);
 		}
 
 		public uint SendConcordance(CPAIAddIn addin, int cookie, string srcstr, int from, int len, string trnstr)
@@ -175,16 +175,16 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAICustomParserData()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Wrapped = PAICommon.Allocate(1028);
 				this.m_Encapsulates = true;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -208,11 +208,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return new string((char*)((byte*)this.m_Wrapped + 512L));
+				return new string((char*)((byte*)this.m_Wrapped + 512));
 			}
 			set
 			{
-				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 512L), value, 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 512), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -221,11 +221,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return *(int*)((byte*)this.m_Wrapped + 1024L);
+				return *(int*)((byte*)this.m_Wrapped + 1024);
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 1024L) = value;
+				*(int*)((byte*)this.m_Wrapped + 1024) = value;
 			}
 		}
 	}
@@ -239,18 +239,18 @@ namespace Pass.AddIn.Core
 
 		public CPAIResData CreateResDataFromFile(string filepath)
 		{
-			CPAIResData cpairesData = this.CreateResData(null, 0, true);
-			if (cpairesData != null)
+			CPAIResData resData = this.CreateResData(null, 0, true);
+			if (resData != null)
 			{
-				cpairesData.ReadFromFile(filepath);
+				resData.ReadFromFile(filepath);
 			}
 			GC.KeepAlive(this);
-			return cpairesData;
+			return resData;
 		}
 
 		public CPAIResource HandleInternalResource(enmPredefinedResourceTypes restype, string resname, CPAIResData resdata)
 		{
-			return this.HandleInternalResourceG((object)restype, resname, resdata);
+			return this.HandleInternalResourceG(restype, resname, resdata);
 		}
 
 		public CPAIResource HandleInternalResource(string restype, string resname, CPAIResData resdata)
@@ -273,7 +273,7 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAICCInfo()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Wrapped = PAICommon.Allocate(28);
@@ -282,11 +282,11 @@ namespace Pass.AddIn.Core
 				this.Flags = 0;
 				this.MinStepX = 0;
 				this.MinStepY = 0;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -315,11 +315,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return *(int*)((byte*)this.m_Wrapped + 16L);
+				return *(int*)((byte*)this.m_Wrapped + 16);
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 16L) = value;
+				*(int*)((byte*)this.m_Wrapped + 16) = value;
 			}
 		}
 
@@ -327,11 +327,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return *(int*)((byte*)this.m_Wrapped + 20L);
+				return *(int*)((byte*)this.m_Wrapped + 20);
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 20L) = value;
+				*(int*)((byte*)this.m_Wrapped + 20) = value;
 			}
 		}
 
@@ -339,11 +339,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return *(int*)((byte*)this.m_Wrapped + 24L);
+				return *(int*)((byte*)this.m_Wrapped + 24);
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 24L) = value;
+				*(int*)((byte*)this.m_Wrapped + 24) = value;
 			}
 		}
 	}
@@ -352,18 +352,18 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAICEInfo()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Wrapped = PAICommon.Allocate(8);
 				this.m_Encapsulates = true;
 				this.Flags = (enmCustomControlFlags)0;
 				this.SizeMode = enmCustomEditorSizeMode.Fixed;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -374,11 +374,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return (enmCustomControlFlags)(*(int*)((byte*)this.m_Wrapped + 4L));
+				return (enmCustomControlFlags)(*(int*)((byte*)this.m_Wrapped + 4));
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 4L) = (int)value;
+				*(int*)((byte*)this.m_Wrapped + 4) = (int)value;
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAIToolInfo()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Wrapped = PAICommon.Allocate(680);
@@ -420,11 +420,11 @@ namespace Pass.AddIn.Core
 				this.Flags = 0U;
 				this.MenuName = string.Empty;
 				this.InfoText = string.Empty;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -448,11 +448,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return new string((char*)((byte*)this.m_Wrapped + 160L));
+				return new string((char*)((byte*)this.m_Wrapped + 160));
 			}
 			set
 			{
-				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 160L), value, 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 160), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -461,11 +461,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return (ToolTypes)(uint)(*(int*)((byte*)this.m_Wrapped + 672L));
+				return (ToolTypes)(*(int*)((byte*)this.m_Wrapped + 672));
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 672L) = (int)(uint)value;
+				*(int*)((byte*)this.m_Wrapped + 672) = (int)value;
 			}
 		}
 
@@ -473,11 +473,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return (uint)(*(int*)((byte*)this.m_Wrapped + 676L));
+				return (uint)(*(int*)((byte*)this.m_Wrapped + 676));
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 676L) = (int)value;
+				*(int*)((byte*)this.m_Wrapped + 676) = (int)value;
 			}
 		}
 	}
@@ -511,17 +511,17 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAISpellCheckData()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Encapsulates = true;
 				this.m_Wrapped = PAICommon.Allocate(4);
 				this.Mode = SpellCheckModes.None;
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -599,7 +599,7 @@ namespace Pass.AddIn.Core
 				{
 					return null;
 				}
-				return new string((char*)((byte*)this.m_Wrapped + 512L));
+				return new string((char*)((byte*)this.m_Wrapped + 512));
 			}
 			set
 			{
@@ -607,7 +607,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 512L), value, 256);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 512), value, 256);
 				GC.KeepAlive(this);
 			}
 		}
@@ -621,12 +621,12 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				*(int*)((byte*)this.m_Wrapped + 1124L) = (value ? 1 : 0);
+				*(int*)((byte*)this.m_Wrapped + 1124) = (value ? 1 : 0);
 			}
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				return this.Attached && *(int*)((byte*)this.m_Wrapped + 1124L) != 0;
+				return this.Attached && *(int*)((byte*)this.m_Wrapped + 1124) != 0;
 			}
 		}
 
@@ -638,7 +638,7 @@ namespace Pass.AddIn.Core
 				{
 					return null;
 				}
-				return new string((char*)((byte*)this.m_Wrapped + 1024L));
+				return new string((char*)((byte*)this.m_Wrapped + 1024));
 			}
 			set
 			{
@@ -646,7 +646,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 1024L), value, 50);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 1024), value, 50);
 				GC.KeepAlive(this);
 			}
 		}
@@ -660,7 +660,7 @@ namespace Pass.AddIn.Core
 				{
 					throw new Exception("Not Attached");
 				}
-				*(int*)((byte*)this.m_Wrapped + 1132L) = (value ? 1 : 0);
+				*(int*)((byte*)this.m_Wrapped + 1132) = (value ? 1 : 0);
 			}
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
@@ -669,7 +669,7 @@ namespace Pass.AddIn.Core
 				{
 					throw new Exception("Not Attached");
 				}
-				return *(int*)((byte*)this.m_Wrapped + 1132L) != 0;
+				return *(int*)((byte*)this.m_Wrapped + 1132) != 0;
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace Pass.AddIn.Core
 				{
 					throw new Exception("Not Attached");
 				}
-				*(int*)((byte*)this.m_Wrapped + 1128L) = (value ? 1 : 0);
+				*(int*)((byte*)this.m_Wrapped + 1128) = (value ? 1 : 0);
 			}
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
@@ -691,7 +691,7 @@ namespace Pass.AddIn.Core
 				{
 					throw new Exception("Not Attached");
 				}
-				return *(int*)((byte*)this.m_Wrapped + 1128L) != 0;
+				return *(int*)((byte*)this.m_Wrapped + 1128) != 0;
 			}
 		}
 	}
@@ -700,18 +700,18 @@ namespace Pass.AddIn.Core
 	{
 		public unsafe CPAITagging()
 		{
-			bool flag = false;
+			bool ok = false;
 			try
 			{
 				this.m_Encapsulates = true;
 				this.m_Wrapped = PAICommon.Allocate(4);
 				this.m_Attached = true;
 				GC.KeepAlive(this);
-				flag = true;
+				ok = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!ok)
 				{
 					base.Dispose(true);
 				}
@@ -770,7 +770,7 @@ namespace Pass.AddIn.Core
 				{
 					return null;
 				}
-				return new string((char*)((byte*)this.m_Wrapped + 160L));
+				return new string((char*)((byte*)this.m_Wrapped + 160));
 			}
 			set
 			{
@@ -778,7 +778,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 160L), value, 1000);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 160), value, 1000);
 				GC.KeepAlive(this);
 			}
 		}
@@ -791,7 +791,7 @@ namespace Pass.AddIn.Core
 				{
 					return enmMultiFileMode.Separate;
 				}
-				return (enmMultiFileMode)(*(ushort*)((byte*)this.m_Wrapped + 2160L));
+				return (enmMultiFileMode)(*(ushort*)((byte*)this.m_Wrapped + 2160));
 			}
 			set
 			{
@@ -799,7 +799,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				*(short*)((byte*)this.m_Wrapped + 2160L) = (short)value;
+				*(short*)((byte*)this.m_Wrapped + 2160) = (short)value;
 			}
 		}
 
@@ -811,7 +811,7 @@ namespace Pass.AddIn.Core
 				{
 					return ExpImpFlags.SrcLists | ExpImpFlags.TrnLists;
 				}
-				return (ExpImpFlags)(*(ushort*)((byte*)this.m_Wrapped + 2162L));
+				return (ExpImpFlags)(*(ushort*)((byte*)this.m_Wrapped + 2162));
 			}
 			set
 			{
@@ -819,7 +819,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				*(short*)((byte*)this.m_Wrapped + 2162L) = (short)value;
+				*(short*)((byte*)this.m_Wrapped + 2162) = (short)value;
 			}
 		}
 	}
@@ -939,7 +939,7 @@ namespace Pass.AddIn.Core
 				{
 					return TranslationType.Default;
 				}
-				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 12L));
+				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 12));
 			}
 			set
 			{
@@ -947,7 +947,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				*(int*)((byte*)this.m_Wrapped + 12L) = (int)value;
+				*(int*)((byte*)this.m_Wrapped + 12) = (int)value;
 			}
 		}
 
@@ -979,7 +979,7 @@ namespace Pass.AddIn.Core
 				{
 					return -1;
 				}
-				return *(int*)((byte*)this.m_Wrapped + 4L);
+				return *(int*)((byte*)this.m_Wrapped + 4);
 			}
 			set
 			{
@@ -987,7 +987,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				*(int*)((byte*)this.m_Wrapped + 4L) = value;
+				*(int*)((byte*)this.m_Wrapped + 4) = value;
 			}
 		}
 
@@ -999,7 +999,7 @@ namespace Pass.AddIn.Core
 				{
 					return -1;
 				}
-				return *(int*)((byte*)this.m_Wrapped + 8L);
+				return *(int*)((byte*)this.m_Wrapped + 8);
 			}
 			set
 			{
@@ -1007,7 +1007,7 @@ namespace Pass.AddIn.Core
 				{
 					return;
 				}
-				*(int*)((byte*)this.m_Wrapped + 8L) = value;
+				*(int*)((byte*)this.m_Wrapped + 8) = value;
 			}
 		}
 	}
@@ -1063,7 +1063,7 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return new string((char*)((byte*)this.m_Wrapped + 600L));
+				return new string((char*)((byte*)this.m_Wrapped + 600));
 			}
 			set
 			{
@@ -1072,7 +1072,7 @@ namespace Pass.AddIn.Core
 					GC.KeepAlive(this);
 					return;
 				}
-				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 600L), value, 100);
+				PAICommon.WriteString((char*)((byte*)this.m_Wrapped + 600), value, 100);
 				GC.KeepAlive(this);
 			}
 		}
@@ -1081,11 +1081,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 800L));
+				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 800));
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 800L) = (int)value;
+				*(int*)((byte*)this.m_Wrapped + 800) = (int)value;
 			}
 		}
 
@@ -1093,11 +1093,11 @@ namespace Pass.AddIn.Core
 		{
 			get
 			{
-				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 804L));
+				return (TranslationType)(*(int*)((byte*)this.m_Wrapped + 804));
 			}
 			set
 			{
-				*(int*)((byte*)this.m_Wrapped + 804L) = (int)value;
+				*(int*)((byte*)this.m_Wrapped + 804) = (int)value;
 			}
 		}
 	}
