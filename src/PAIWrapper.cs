@@ -16,7 +16,7 @@ public class MethodFinder
         MemberInfo[] members = type.GetMember(methodName, MemberTypes.Method, BindingFlags.Public | BindingFlags.Instance);
         if (members.Length > 0)
         {
-            object[] attrArray = members[0].GetCustomAttributes(System.Type.GetType("Pass.AddIn.Core.DisregardFunction"), false);
+            object[] attrArray = members[0].GetCustomAttributes(typeof(Pass.AddIn.Core.DisregardFunction), false);
             if (attrArray == null)
             {
                 return true;
@@ -525,7 +525,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    return (LoadTypes)(uint)(*(int*)((byte*)m_Wrapped + 1360));
+                    return (LoadTypes)(*(int*)((byte*)m_Wrapped + 1360));
                 }
             }
 
@@ -533,7 +533,7 @@ namespace Pass.AddIn.Core
             {
                 unsafe
                 {
-                    *(int*)((byte*)m_Wrapped + 1360) = (int)((uint)value);
+                    *(int*)((byte*)m_Wrapped + 1360) = (int)value;
                 }
             }
         }
