@@ -90,18 +90,18 @@ namespace ModuleSupport
 		[System.Security.SecuritySafeCritical]
 		internal void AddHandler(EventHandler handler)
 		{
-			bool __gKeepAliveLocked = false;
+			bool lockTaken = false;
 			System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 				System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
-				Monitor.Enter(@lock, ref __gKeepAliveLocked);
+				Monitor.Enter(@lock, ref lockTaken);
 				System.Runtime.CompilerServices.RuntimeHelpers.PrepareDelegate(handler);
 				Push(handler);
 			}
 			finally
 			{
-				if (__gKeepAliveLocked)
+				if (lockTaken)
 				{
 					Monitor.Exit(@lock);
 				}
@@ -127,12 +127,12 @@ namespace ModuleSupport
 		[System.Security.SecurityCritical]
 		private void SingletonDomainUnload(Object source, EventArgs arguments)
 		{
-			bool __gKeepAliveLocked = false;
+			bool lockTaken = false;
 			System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 				System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
-				Monitor.Enter(@lock, ref __gKeepAliveLocked);
+				Monitor.Enter(@lock, ref lockTaken);
 				IEnumerator iter = GetEnumerator();
 				while (iter.MoveNext())
 				{
@@ -141,7 +141,7 @@ namespace ModuleSupport
 			}
 			finally
 			{
-				if (__gKeepAliveLocked)
+				if (lockTaken)
 				{
 					Monitor.Exit(@lock);
 				}
